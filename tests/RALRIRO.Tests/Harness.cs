@@ -1,0 +1,122 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using RALRIRO;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RALRIRO.Tests
+{
+    /// <summary>
+    /// Builds Form1 as the program does, in a data folder of its own, and reaches its controls,
+    /// handlers and message boxes.
+    /// </summary>
+    public class Harness : IDisposable
+    {
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "rcgs-test-" + Guid.NewGuid().ToString("N"));
+        public Form1 Form;
+        public int MessageBoxes;
+        public string Answer = "OK";
+
+        public string ConfigFolder { get { return Path.Combine(Folder, "Configs") + "/"; } }
+        public string GearFolder { get { return Path.Combine(Folder, "Gear Profiles") + "/"; } }
+
+        public Form1 Start()
+        {
+            Form = new Form1();
+            Set("sDataFolder", Folder);
+            Form.Show();
+            Pump(300);
+            return Form;
+        }
+
+        public static string Root
+        {
+            get
+            {
+                string dir = Path.GetDirectoryName(typeof(Harness).Assembly.Location);
+                while (!Directory.Exists(Path.Combine(dir, "stubs")))
+                    dir = Path.GetDirectoryName(dir);
+                return dir;
+            }
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+        }
+
+        public void Set(string name, object value)
+        {
+            typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, value);
+        }
+
+        public ConfigDL5XX Conf { get { return Get<ConfigDL5XX>("conf"); } }
+
+        /// <summary>
+        /// Calls a handler as its control would, answering any message box it shows with the
+        /// button named by Answer.
+        /// </summary>
+        public void Click(string handler)
+        {
+            MethodInfo m = typeof(Form1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
+            object args = m.GetParameters()[1].ParameterType == typeof(MouseEventArgs) ? (object)new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) : EventArgs.Empty;
+            using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer())
+            {
+                t.Interval = 200;
+                t.Tick += delegate { CloseMessageBox(); };
+                t.Start();
+                m.Invoke(Form, new object[] { Form, args });
+            }
+        }
+
+        void CloseMessageBox()
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f == Form || !f.Modal)
+                    continue;
+                foreach (Control c in f.Controls)
+                {
+                    if (c is Button && c.Text.Replace("&", "") == Answer)
+                    {
+                        MessageBoxes++;
+                        ((Button)c).PerformClick();
+                        return;
+                    }
+                }
+            }
+        }
+
+        public static void Pump(int ms)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public void Dispose()
+        {
+            if (Form != null && !Form.IsDisposed)
+            {
+                Form.Close();
+                Form.Dispose();
+            }
+            Pump(50);
+            try
+            {
+                Directory.Delete(Folder, true);
+            }
+            catch (IOException)
+            {
+            }
+        }
+    }
+}
