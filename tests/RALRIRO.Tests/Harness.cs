@@ -58,20 +58,34 @@ namespace RALRIRO.Tests
         public ConfigDL5XX Conf { get { return Get<ConfigDL5XX>("conf"); } }
 
         /// <summary>
-        /// Calls a handler as its control would, answering any message box it shows with the
-        /// button named by Answer.
+        /// Runs an action, answering each message box it shows with the button named by Answer.
         /// </summary>
-        public void Click(string handler)
+        public void Run(Action action)
         {
-            MethodInfo m = typeof(Form1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
-            object args = m.GetParameters()[1].ParameterType == typeof(MouseEventArgs) ? (object)new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) : EventArgs.Empty;
             using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer())
             {
                 t.Interval = 200;
                 t.Tick += delegate { CloseMessageBox(); };
                 t.Start();
-                m.Invoke(Form, new object[] { Form, args });
+                action();
             }
+        }
+
+        /// <summary>
+        /// Calls a handler as its control would (sender, event arguments), through Run.
+        /// </summary>
+        public void Click(string handler)
+        {
+            MethodInfo m = typeof(Form1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
+            Type type = m.GetParameters()[1].ParameterType;
+            object args = type == typeof(EventArgs) ? EventArgs.Empty : type == typeof(MouseEventArgs) ? new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) : null;
+            Call(handler, args);
+        }
+
+        public void Call(string handler, object args)
+        {
+            MethodInfo m = typeof(Form1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
+            Run(() => m.Invoke(Form, new object[] { Form, args }));
         }
 
         void CloseMessageBox()
