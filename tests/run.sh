@@ -5,7 +5,7 @@ cd "$(dirname "$0")/.."
 dotnet build tests/RALRIRO.Tests/RALRIRO.Tests.csproj -nologo -v q || exit 1
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 out=$(mktemp)
-xvfb-run -a mono "$runner" tests/RALRIRO.Tests/bin/Debug/net48/RALRIRO.Tests.dll -parallel none | tee "$out"
+xvfb-run -a mono "$runner" tests/RALRIRO.Tests/bin/Debug/net48/RALRIRO.Tests.dll -parallel none -noshadow | tee "$out"
 rc=${PIPESTATUS[0]}
 summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' "$out" | tail -1)
 rm -f "$out"

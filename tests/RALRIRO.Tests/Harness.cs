@@ -58,6 +58,16 @@ namespace RALRIRO.Tests
         public ConfigDL5XX Conf { get { return Get<ConfigDL5XX>("conf"); } }
 
         /// <summary>
+        /// Points the controller link at the device and lets the program find it.
+        /// </summary>
+        public void Connect(Device device)
+        {
+            Get<ControllerLink>("usb").DevicePath = device.Path;
+            Click("tmrUSBDevice_Tick");
+            Click("tmrControlButtons_Tick");
+        }
+
+        /// <summary>
         /// Runs an action, answering each message box it shows with the button named by Answer.
         /// </summary>
         public void Run(Action action)
