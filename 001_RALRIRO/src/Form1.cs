@@ -372,7 +372,16 @@ namespace RALRIRO
         void EndpointChanged(int s, bool open)
         {
             ServoChanged(s);
-            if (!bLoading && usb.Connected)
+            if (!bLoading)
+                EndpointClick(s, open);
+        }
+
+        /// <summary>
+        /// Clicking an endpoint field moves that door there while a controller is connected.
+        /// </summary>
+        void EndpointClick(int s, bool open)
+        {
+            if (usb.Connected)
                 MoveServo(s, open);
         }
 
@@ -401,18 +410,18 @@ namespace RALRIRO
         private void cb_G3D1_Reverse_CheckedChanged(object sender, EventArgs e) { ServoChanged(4); }
         private void cb_G3D2_Reverse_CheckedChanged(object sender, EventArgs e) { ServoChanged(5); }
 
-        private void tb12_Click(object sender, EventArgs e) { MoveServo(0, false); }
-        private void tb22_Click(object sender, EventArgs e) { MoveServo(1, false); }
-        private void tb32_Click(object sender, EventArgs e) { MoveServo(2, false); }
-        private void tb42_Click(object sender, EventArgs e) { MoveServo(3, false); }
-        private void tb52_Click(object sender, EventArgs e) { MoveServo(4, false); }
-        private void tb62_Click(object sender, EventArgs e) { MoveServo(5, false); }
-        private void tb13_Click(object sender, EventArgs e) { MoveServo(0, true); }
-        private void tb23_Click(object sender, EventArgs e) { MoveServo(1, true); }
-        private void tb33_Click(object sender, EventArgs e) { MoveServo(2, true); }
-        private void tb43_Click(object sender, EventArgs e) { MoveServo(3, true); }
-        private void tb53_Click(object sender, EventArgs e) { MoveServo(4, true); }
-        private void tb63_Click(object sender, EventArgs e) { MoveServo(5, true); }
+        private void tb12_Click(object sender, EventArgs e) { EndpointClick(0, false); }
+        private void tb22_Click(object sender, EventArgs e) { EndpointClick(1, false); }
+        private void tb32_Click(object sender, EventArgs e) { EndpointClick(2, false); }
+        private void tb42_Click(object sender, EventArgs e) { EndpointClick(3, false); }
+        private void tb52_Click(object sender, EventArgs e) { EndpointClick(4, false); }
+        private void tb62_Click(object sender, EventArgs e) { EndpointClick(5, false); }
+        private void tb13_Click(object sender, EventArgs e) { EndpointClick(0, true); }
+        private void tb23_Click(object sender, EventArgs e) { EndpointClick(1, true); }
+        private void tb33_Click(object sender, EventArgs e) { EndpointClick(2, true); }
+        private void tb43_Click(object sender, EventArgs e) { EndpointClick(3, true); }
+        private void tb53_Click(object sender, EventArgs e) { EndpointClick(4, true); }
+        private void tb63_Click(object sender, EventArgs e) { EndpointClick(5, true); }
 
         void CopyToAll(NumericUpDown[] fields)
         {
@@ -982,6 +991,14 @@ namespace RALRIRO
         #endregion
 
         #region Controller: errors and currents
+        /// <summary>
+        /// Motors 0, 1 and 2 are the nose, main left and main right gear.
+        /// </summary>
+        string GearName(int m)
+        {
+            return new string[] { "Nose Gear", strMGL, strMGR }[m];
+        }
+
         void ClearErrors(int m)
         {
             if (!IsConnected() || usb.Request(ControllerLink.CMD_CLEAR_ERRORS, (byte)m) == null)
@@ -989,13 +1006,13 @@ namespace RALRIRO
             conf.motors.motors[m].FailReasonUp = 0;
             conf.motors.motors[m].FailReasonDown = 0;
             pError[m].Visible = false;
-            sAction = conf.motors.motors[m] + " errors cleared";
+            sAction = GearName(m) + " errors cleared";
         }
 
         void ShowErrors(int m)
         {
             ConfigDL5XX.motor mt = conf.motors.motors[m];
-            string text = mt + "\nGear up: " + mt.sFailReasonUp + "\nGear down: " + mt.sFailReasonDown + "\n\nClear these errors?";
+            string text = GearName(m) + "\nGear up: " + mt.sFailReasonUp + "\nGear down: " + mt.sFailReasonDown + "\n\nClear these errors?";
             if (Message(text, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 ClearErrors(m);
         }
