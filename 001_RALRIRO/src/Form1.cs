@@ -909,7 +909,7 @@ namespace RALRIRO
                 ConfigDL5XX.motor mt = conf.motors.motors[m];
                 mt.AvgCurrent = r.makeint((byte)(ControllerLink.MON_CURRENT + m * 2));
                 if (bShowGearCurrents)
-                    lblRunCurrent[m].Text = (mt.AvgCurrent * 0.007).ToString("0.00") + " A";
+                    ShowRunCurrent(m);
                 mt.FailReasonUp = r.makebyte((byte)(ControllerLink.MON_FAIL + m * 2));
                 mt.FailReasonDown = r.makebyte((byte)(ControllerLink.MON_FAIL + m * 2 + 1));
                 pError[m].Visible = mt.FailReasonUp != 0 || mt.FailReasonDown != 0;
@@ -1025,6 +1025,14 @@ namespace RALRIRO
             if (r == null)
                 return;
             conf.motors.motors[m].AvgCurrent = r.makeint(2);
+            ShowRunCurrent(m);
+        }
+
+        /// <summary>
+        /// The controller counts currents in steps of 0.007 A.
+        /// </summary>
+        void ShowRunCurrent(int m)
+        {
             lblRunCurrent[m].Text = (conf.motors.motors[m].AvgCurrent * 0.007).ToString("0.00") + " A";
         }
 

@@ -86,8 +86,7 @@ namespace RALRIRO.Tests
         /// </summary>
         public void Click(string handler)
         {
-            MethodInfo m = typeof(Form1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
-            Type type = m.GetParameters()[1].ParameterType;
+            Type type = typeof(Form1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).GetParameters()[1].ParameterType;
             object args = type == typeof(EventArgs) ? EventArgs.Empty : type == typeof(MouseEventArgs) ? new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) : null;
             Call(handler, args);
         }
