@@ -334,13 +334,18 @@ namespace RALRIRO
         }
 
         /// <summary>
-        /// Sends the frame rate and the nose gear and rudder servo settings, which the controller
-        /// applies at once.
+        /// Sends the active frame rate and the nose gear and rudder servo settings, which the
+        /// controller applies at once.
         /// </summary>
         public bool WriteOther(ConfigDL5XX conf)
         {
             helper o = NewReport(CMD_WRITE_OTHER);
             o.setint(OT_FRAME_RATE, conf.controller.ServoFrameRate);
+            foreach (ConfigDL5XX.framerate fr in FrameRates(conf))
+            {
+                if (fr.Active)
+                    o.setint(OT_FRAME_RATE, fr.GetFrameRate());
+            }
             PutExtraServo(o, OT_NOSE, conf.other.NoseGearServo);
             o.setbyte(OT_NOSE + XS_STEERING, conf.other.NoseGearServo.SteeringEnabled);
             PutExtraServo(o, OT_RUDDER, conf.other.RudderServo);

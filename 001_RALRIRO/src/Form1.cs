@@ -50,6 +50,7 @@ namespace RALRIRO
         Label[] lblRunCurrent;
         Panel[] pCurrent;
         Panel[] pError;
+        List<NumericUpDown> fields;
         static string[] sDoors = { "bG1D1", "bG1D2", "bG2D1", "bG2D2", "bG3D1", "bG3D2" };
 
         public Form1()
@@ -80,15 +81,19 @@ namespace RALRIRO
             for (int s = 0; s < 6; s++)
                 btnMove[s].Click += btnMove_Click;
             btnGearActive.Text = "Gear Control Off";
-            // Mono draws no text in a right-to-left NumericUpDown.
-            List<NumericUpDown> fields = new List<NumericUpDown>(tbRuntime);
+            // The number fields. Mono draws no text in a right-to-left NumericUpDown.
+            fields = new List<NumericUpDown>(tbRuntime);
             fields.AddRange(tbClosed);
             fields.AddRange(tbOpen);
             fields.AddRange(nmDelayUp);
             fields.AddRange(nmDelayDown);
             fields.AddRange(new NumericUpDown[] { numericUpDownNGTrim, numericUpDownNGTPOS, numericUpDownNGTNEG, numericUpDownRTrim, numericUpDownRUDTPOS, numericUpDownRUDTNEG });
             foreach (NumericUpDown n in fields)
+            {
                 n.RightToLeft = RightToLeft.No;
+                n.Leave += numberField_Leave;
+            }
+            cmbGearType.DropDownStyle = ComboBoxStyle.DropDownList;
         }
 
         string ConfigFolder
@@ -104,6 +109,22 @@ namespace RALRIRO
         {
             return MessageBox.Show(this, text, "RC Gear Sequencer", buttons);
         }
+
+        /// <summary>
+        /// Puts the number each field shows into its Value, and so into the config: Mono loses a
+        /// typed number now and then, and a menu item is chosen without leaving the field.
+        /// </summary>
+        void ApplyTypedNumbers()
+        {
+            decimal value;
+            foreach (NumericUpDown n in fields)
+            {
+                if (decimal.TryParse(n.Text, out value))
+                    SetNumeric(n, value);
+            }
+        }
+
+        private void numberField_Leave(object sender, EventArgs e) { ApplyTypedNumbers(); }
 
         bool IsConnected()
         {
@@ -132,6 +153,7 @@ namespace RALRIRO
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            ApplyTypedNumbers();
             conf.SaveDefaultConfigFile(ConfigFolder);
             usb.Close();
         }
@@ -176,6 +198,7 @@ namespace RALRIRO
 
         public void SaveConfigAs(string path)
         {
+            ApplyTypedNumbers();
             conf.SaveConfigFile(Path.GetDirectoryName(path) + Path.DirectorySeparatorChar, Path.GetFileName(path));
             sAction = "Saved " + conf.ConfigFileName;
             tsslConfigFile.Text = conf.ConfigFileName;
@@ -194,7 +217,7 @@ namespace RALRIRO
 
         private void saveConfigFileToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SaveConfigAs(ConfigFolder + conf.ConfigFileNameNoExt + ".cxo");
+            SaveConfigAs(ConfigFolder + conf.ConfigFileName);
         }
 
         private void saveConfigFileAsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -845,6 +868,7 @@ namespace RALRIRO
 
         private void downloadConfigToControlUnitToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ApplyTypedNumbers();
             if (IsConnected())
                 sAction = usb.WriteConfig(conf) ? "Config downloaded to the controller" : "Download failed";
         }
@@ -1304,7 +1328,7 @@ namespace RALRIRO
         private void sendFilesToolStripMenuItem_Click(object sender, EventArgs e) { SendFilesToServer(); }
         #endregion
 
-        #region Not offered (see JOBS.md)
+        #region Not offered
         private void Form1_Paint(object sender, PaintEventArgs e) { }
         private void Form1_KeyPress(object sender, KeyPressEventArgs e) { }
         private void button1_Click(object sender, EventArgs e) { }

@@ -112,6 +112,9 @@ namespace RALRIRO.Tests
             {
                 h.Start();
                 h.Connect(device);
+                h.Click("downloadConfigToControlUnitToolStripMenuItem_Click");
+                h.Click("loadConfigFromControllerClick");
+                Assert.True(h.Get<RadioButton>("rbfr6").Checked);
                 ChangeSettings(h);
                 string sent = Settings(h.Conf);
                 h.Click("downloadConfigToControlUnitToolStripMenuItem_Click");

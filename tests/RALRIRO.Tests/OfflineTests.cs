@@ -77,12 +77,13 @@ namespace RALRIRO.Tests
             {
                 h.Start();
                 h.Get<NumericUpDown>("tb42").Value = 44;
-                h.Form.SaveConfigAs(h.ConfigFolder + "glider.cxo");
-                Assert.Equal("glider.cxo", h.Get<ToolStripStatusLabel>("tsslConfigFile").Text);
-                Assert.Equal(44, ReadConfig(h.ConfigFolder + "glider.cxo").servos.servos[3].Closed);
-                h.Get<NumericUpDown>("tb42").Value = 55;
+                h.Form.SaveConfigAs(h.ConfigFolder + "my.glider.cxo");
+                Assert.Equal("my.glider.cxo", h.Get<ToolStripStatusLabel>("tsslConfigFile").Text);
+                Assert.Equal(44, ReadConfig(h.ConfigFolder + "my.glider.cxo").servos.servos[3].Closed);
+                // typed into the field, which is not left before Save
+                h.Get<NumericUpDown>("tb42").Controls.OfType<TextBox>().First().Text = "5";
                 h.Click("saveConfigFileToolStripMenuItem_Click");
-                Assert.Equal(55, ReadConfig(h.ConfigFolder + "glider.cxo").servos.servos[3].Closed);
+                Assert.Equal(5, ReadConfig(h.ConfigFolder + "my.glider.cxo").servos.servos[3].Closed);
             }
         }
 
