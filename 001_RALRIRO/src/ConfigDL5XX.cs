@@ -842,9 +842,9 @@ namespace RALRIRO
                 get
                 {
                     // Converts amps into counts of 0.007 A and truncates. For example, 1.2 A /
-                    // 0.007 = 171.43, which gives 171. This reads the stored cla, not the clamped
-                    // value from CurrentLimitAmps.
-                    cl = (int)(cla / 0.007M);
+                    // 0.007 = 171.43, which gives 171. This reads the clamped value from
+                    // CurrentLimitAmps, not the stored cla.
+                    cl = (int)(CurrentLimitAmps / 0.007M);
                     return cl;
                 }
             }

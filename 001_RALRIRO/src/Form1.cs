@@ -79,7 +79,11 @@ namespace RALRIRO
                 cb.SelectedIndexChanged += comboBoxGear_SelectedIndexChanged;
             }
             for (int s = 0; s < 6; s++)
+            {
                 btnMove[s].Click += btnMove_Click;
+                tbClosed[s].MouseDown += tbEndpoint_MouseDown;
+                tbOpen[s].MouseDown += tbEndpoint_MouseDown;
+            }
             btnGearActive.Text = "Gear Control Off";
             // The number fields. Mono draws no text in a right-to-left NumericUpDown.
             fields = new List<NumericUpDown>(tbRuntime);
@@ -433,6 +437,19 @@ namespace RALRIRO
         private void cb_G3D1_Reverse_CheckedChanged(object sender, EventArgs e) { ServoChanged(4); }
         private void cb_G3D2_Reverse_CheckedChanged(object sender, EventArgs e) { ServoChanged(5); }
 
+        /// <summary>
+        /// A click in a Closed % or Open % field moves that door there (EndpointClick): Mono raises
+        /// no Click for a click in a number field's text, only MouseDown.
+        /// </summary>
+        private void tbEndpoint_MouseDown(object sender, MouseEventArgs e)
+        {
+            int s = Array.IndexOf(tbClosed, sender);
+            if (s >= 0)
+                EndpointClick(s, false);
+            else
+                EndpointClick(Array.IndexOf(tbOpen, sender), true);
+        }
+
         private void tb12_Click(object sender, EventArgs e) { EndpointClick(0, false); }
         private void tb22_Click(object sender, EventArgs e) { EndpointClick(1, false); }
         private void tb32_Click(object sender, EventArgs e) { EndpointClick(2, false); }
@@ -672,10 +689,7 @@ namespace RALRIRO
 
         void SetCurrentLimits()
         {
-            string type = conf.GetHWType(conf.HWType);
-            decimal high = (type == "DL600" || type == "DL650") ? 5.0m : 4.0m;
-            conf.CL_Limit_low = 0.1m;
-            conf.CL_Limit_High = high;
+            decimal high = SetCurrentLimits(conf);
             ConfigDL5XX.gearsettings gs = propertyGrid1.SelectedObject as ConfigDL5XX.gearsettings;
             if (gs != null)
             {
@@ -683,6 +697,18 @@ namespace RALRIRO
                 gs.CL_Upper = high;
                 propertyGrid1.Refresh();
             }
+        }
+
+        /// <summary>
+        /// Gives a config the connected controller's current-limit bounds and returns the upper one.
+        /// </summary>
+        decimal SetCurrentLimits(ConfigDL5XX c)
+        {
+            string type = conf.GetHWType(conf.HWType);
+            decimal high = (type == "DL600" || type == "DL650") ? 5.0m : 4.0m;
+            c.CL_Limit_low = 0.1m;
+            c.CL_Limit_High = high;
+            return high;
         }
 
         private void comboBoxGear_SelectedIndexChanged(object sender, EventArgs e)
@@ -849,6 +875,8 @@ namespace RALRIRO
                 tssl1.Text = conf.GetHWType(conf.HWType) + " SW " + conf.GetSW() + " (" + conf.SWRelease + ")";
             else
                 tssl1.Text = "Controller Not Connected";
+            if (tmrMonitor.Enabled && !usb.Connected)
+                sAction = "Controller not connected";
             tmrMonitor.Enabled = usb.Connected;
         }
 
@@ -885,6 +913,7 @@ namespace RALRIRO
                 return;
             ConfigDL5XX c = new ConfigDL5XX();
             c.config_file_name = "";
+            SetCurrentLimits(c);
             if (!usb.ReadConfig(c) || c.ExtractGearProfiles(GearFolder) != 0)
             {
                 Message("The controller's gear profiles could not be extracted.", MessageBoxButtons.OK);
@@ -932,7 +961,7 @@ namespace RALRIRO
             {
                 ConfigDL5XX.motor mt = conf.motors.motors[m];
                 mt.AvgCurrent = r.makeint((byte)(ControllerLink.MON_CURRENT + m * 2));
-                if (bShowGearCurrents)
+                if (bShowGearCurrents && mt.AvgCurrent > 0)
                     ShowRunCurrent(m);
                 mt.FailReasonUp = r.makebyte((byte)(ControllerLink.MON_FAIL + m * 2));
                 mt.FailReasonDown = r.makebyte((byte)(ControllerLink.MON_FAIL + m * 2 + 1));

@@ -42,7 +42,8 @@ namespace RALRIRO.Tests
             h.Get<CheckBox>("checkBox21").Checked = true;
             h.Get<NumericUpDown>("numericUpDownRTrim").Value = -20;
             h.Conf.motors.motors[0].GearSettings.Runtime = 5000;
-            h.Conf.motors.motors[1].GearSettings.CurrentLimitAmps = 2.3m;
+            // above the DL600's 5.0 A bound
+            h.Conf.motors.motors[1].GearSettings.CurrentLimitAmps = 5.5m;
         }
 
         [Fact]
@@ -98,6 +99,7 @@ namespace RALRIRO.Tests
                 h.Click("tmrUSBDevice_Tick");
                 h.Click("tmrControlButtons_Tick");
                 Assert.Equal("Controller Not Connected", h.Get<ToolStripStatusLabel>("tssl1").Text);
+                Assert.Equal("Controller not connected", h.Get<string>("sAction"));
                 Assert.False(h.Get<ToolStripMenuItem>("miDownloadControllerConfig").Enabled);
                 h.Click("loadConfigFromControllerClick");
                 Assert.Equal("Controller not connected", h.Get<string>("sAction"));
@@ -121,6 +123,7 @@ namespace RALRIRO.Tests
                 h.Get<NumericUpDown>("tb22").Value = 50;
                 h.Click("loadConfigFromControllerClick");
                 Assert.Equal(sent, Settings(h.Conf));
+                Assert.Equal(714, h.Conf.motors.motors[1].CurrentLimit);
                 Assert.Equal(35, h.Get<NumericUpDown>("tb22").Value);
             }
         }
@@ -171,7 +174,8 @@ namespace RALRIRO.Tests
                 Assert.Equal(0, h.MessageBoxes);
                 using (FileStream fs = File.OpenRead(h.GearFolder + "controller-NG.gxs"))
                     Assert.Equal(5000, ((ConfigDL5XX.gearsettings)new XmlSerializer(typeof(ConfigDL5XX.gearsettings)).Deserialize(fs)).Runtime);
-                Assert.True(File.Exists(h.GearFolder + "controller-MGL.gxs"));
+                using (FileStream fs = File.OpenRead(h.GearFolder + "controller-MGL.gxs"))
+                    Assert.Equal(5.0m, ((ConfigDL5XX.gearsettings)new XmlSerializer(typeof(ConfigDL5XX.gearsettings)).Deserialize(fs)).CurrentLimitAmps);
                 Assert.True(File.Exists(h.GearFolder + "controller-MGR.gxs"));
                 Assert.Contains("controller-MGR.gxs", h.Get<ComboBox>("cmbGearType").Items.Cast<object>());
 

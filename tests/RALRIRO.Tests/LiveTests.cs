@@ -74,7 +74,9 @@ namespace RALRIRO.Tests
                 Assert.True(h.Get<Panel>("pErrorNG").Visible);
                 Assert.False(h.Get<Panel>("pErrorMGLeft").Visible);
 
+                h.Click("showGearCurrentsToolStripMenuItem_Click");
                 h.Click("panel3_MouseClick");
+                h.Click("tmrMonitor_Tick");
                 Assert.InRange(decimal.Parse(h.Get<Label>("lblM2B").Text.Split(' ')[0]), 0.75m, 0.85m);
 
                 h.Answer = "No";
