@@ -19,6 +19,12 @@ namespace RALRIRO.Tests
             return w.ToString();
         }
 
+        static ConfigDL5XX.gearsettings ReadProfile(string path)
+        {
+            using (FileStream fs = File.OpenRead(path))
+                return (ConfigDL5XX.gearsettings)new XmlSerializer(typeof(ConfigDL5XX.gearsettings)).Deserialize(fs);
+        }
+
         /// <summary>
         /// Every value the controller keeps, as text.
         /// </summary>
@@ -172,10 +178,8 @@ namespace RALRIRO.Tests
                 h.Click("downloadConfigToControlUnitToolStripMenuItem_Click");
                 h.Click("ExtractControllerGearProfilesToolStripMenuItem_Click");
                 Assert.Equal(0, h.MessageBoxes);
-                using (FileStream fs = File.OpenRead(h.GearFolder + "controller-NG.gxs"))
-                    Assert.Equal(5000, ((ConfigDL5XX.gearsettings)new XmlSerializer(typeof(ConfigDL5XX.gearsettings)).Deserialize(fs)).Runtime);
-                using (FileStream fs = File.OpenRead(h.GearFolder + "controller-MGL.gxs"))
-                    Assert.Equal(5.0m, ((ConfigDL5XX.gearsettings)new XmlSerializer(typeof(ConfigDL5XX.gearsettings)).Deserialize(fs)).CurrentLimitAmps);
+                Assert.Equal(5000, ReadProfile(h.GearFolder + "controller-NG.gxs").Runtime);
+                Assert.Equal(5.0m, ReadProfile(h.GearFolder + "controller-MGL.gxs").CurrentLimitAmps);
                 Assert.True(File.Exists(h.GearFolder + "controller-MGR.gxs"));
                 Assert.Contains("controller-MGR.gxs", h.Get<ComboBox>("cmbGearType").Items.Cast<object>());
 
