@@ -1014,9 +1014,9 @@ namespace RALRIRO
                     case 0:
                         return "Nose Gear Motor";
                     case 1:
-                        return "Main Gear Right Motor";
-                    case 2:
                         return "Main Gear Left Motor";
+                    case 2:
+                        return "Main Gear Right Motor";
                     default:
                         // An index outside 0 to 2 gives an empty display name.
                         return "";
@@ -2381,9 +2381,11 @@ namespace RALRIRO
             FileStream fs = null;
             // The path is joined to the name by plain concatenation, so it must end with a
             // separator. FileMode.Create overwrites an existing file.
-            fs = System.IO.File.Open(path + filename, System.IO.FileMode.Create, System.IO.FileAccess.Write);
-            xs.Serialize(fs, this);
-            fs.Close();
+            using (fs = System.IO.File.Open(path + filename, System.IO.FileMode.Create, System.IO.FileAccess.Write))
+            {
+                xs.Serialize(fs, this);
+                fs.Close();
+            }
             // The name is recorded only after the write returns without an exception.
             config_file_name = filename;
         }
@@ -2391,10 +2393,12 @@ namespace RALRIRO
         {
             XmlSerializer xs = new XmlSerializer(typeof(gearsettings));
             FileStream fs = null;
-            fs = System.IO.File.Open(path + "default.gxs", System.IO.FileMode.Create, System.IO.FileAccess.Write);
-            // The default profile is taken from the nose-gear motor, motors[0].
-            xs.Serialize(fs, this.motors.motors[0].GearSettings);
-            fs.Close();
+            using (fs = System.IO.File.Open(path + "default.gxs", System.IO.FileMode.Create, System.IO.FileAccess.Write))
+            {
+                // The default profile is taken from the nose-gear motor, motors[0].
+                xs.Serialize(fs, this.motors.motors[0].GearSettings);
+                fs.Close();
+            }
         }
         public int ExtractGearProfiles(string path)
         {
@@ -2413,8 +2417,8 @@ namespace RALRIRO
                     fs = System.IO.File.Open(path + name + "-NG.gxs", System.IO.FileMode.Create, System.IO.FileAccess.Write);
                     xs.Serialize(fs, this.motors.motors[0].GearSettings);
                     fs.Close();
-                    // The -MGL file holds motors[1] and the -MGR file holds motors[2]. These
-                    // suffixes follow the array slot, not motor.ToString().
+                    // The -MGL file holds motors[1] and the -MGR file holds motors[2], the left and
+                    // right main gears that motor.ToString() names.
                     fs = System.IO.File.Open(path + name + "-MGL.gxs", System.IO.FileMode.Create, System.IO.FileAccess.Write);
                     xs.Serialize(fs, this.motors.motors[1].GearSettings);
                     fs.Close();
@@ -2425,6 +2429,8 @@ namespace RALRIRO
                 }
                 catch (Exception)
                 {
+                    if (fs != null)
+                        fs.Close();
                     return 1;
                 }          
         }

@@ -306,6 +306,7 @@ namespace RALRIRO.Tests
                 Assert.Contains("No controller connected", h.Form.AboutText());
                 h.Get<TabControl>("tabControl1").SelectedTab = h.Get<TabPage>("tabPage9");
                 Assert.Same(h.Conf, h.Get<PropertyGrid>("propertyGrid2").SelectedObject);
+                Assert.Equal(h.Get<Control>("groupBoxB_MGL").Text + " Motor", h.Conf.motors.Motor1.ToString());
                 Assert.False(h.Get<ToolStripMenuItem>("debugToolStripMenuItem").Available);
                 h.Form.Focus();
                 h.Call("Form1_KeyDown", new KeyEventArgs(Keys.D | Keys.Control | Keys.Shift));
