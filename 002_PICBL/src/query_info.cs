@@ -41,9 +41,9 @@ namespace PIC_BL
         {
             get
             { 
-                // Refreshes the shared extrapadbytes array from offsets 58 to 64 and returns that
+                // Refreshes the shared extrapadbytes array from offsets 58 to 63 and returns that
                 // same array, so callers see later reads overwrite it.
-                System.Array.ConstrainedCopy(bytes, 58, extrapadbytes, 0, 7);
+                System.Array.ConstrainedCopy(bytes, 58, extrapadbytes, 0, 6);
                 return extrapadbytes;
             }
             set
@@ -61,7 +61,7 @@ namespace PIC_BL
         public query_info()
         {
             bytes = new byte[64];
-            extrapadbytes = new byte[7];
+            extrapadbytes = new byte[6];
         }
 
     }
