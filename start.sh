@@ -5,7 +5,7 @@
 # Extra arguments go to the stand-in device, e.g. --type 4 --hw 5.0 for a DL550.
 set -u
 cd "$(dirname "$0")"
-dotnet build 001_RALRIRO/RALRIRO.csproj -nologo -v q >/dev/null || exit 1
+dotnet build RALRIRO/RALRIRO.csproj -nologo -v q >/dev/null || exit 1
 state="${XDG_STATE_HOME:-$HOME/.local/state}/rc-gear-sequencer"
 mkdir -p "$state"
 python3 stubs/controller_device.py /tmp/rc-gear-sequencer-device --state "$state/controller.json" "$@" &
@@ -13,7 +13,7 @@ device=$!
 bash stubs/file_server.sh 2121 "$state/server" >/dev/null 2>&1 &
 server=$!
 trap 'kill $device $server 2>/dev/null' EXIT
-exe=001_RALRIRO/bin/Debug/net48/RALRIRO.exe
+exe=RALRIRO/bin/Debug/net48/RALRIRO.exe
 if [ -n "${DISPLAY:-}" ]; then
   mono "$exe"
 else

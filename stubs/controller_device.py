@@ -8,7 +8,7 @@ its identity (from the command line), a simple simulation of the retract/extend 
 currents, fail reasons and debug values (from that state and the time), and a bootloader mode with
 a program memory that is erased, programmed and read back for real.
 
-The command codes and field offsets follow 001_RALRIRO/src/ControllerLink.cs.
+The command codes and field offsets follow RALRIRO/ControllerLink.cs.
 
     controller_device.py PATH [--state FILE] [--type N] [--serial N] [--hw MAJOR.MINOR]
                               [--sw MAJOR.MINOR] [--release TEXT]
