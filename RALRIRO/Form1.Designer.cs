@@ -57,8 +57,8 @@ namespace RALRIRO
             copyMyServerIDToClipboardToolStripMenuItem = new ToolStripMenuItem();
             serializeConfToolStripMenuItem = new ToolStripMenuItem();
             flashToolStripMenuItem = new ToolStripMenuItem();
-            falshToolStripMenuItem = new ToolStripMenuItem();
-            miFlash600 = new ToolStripMenuItem();
+            miFlash500 = new ToolStripMenuItem();
+            miFlash550 = new ToolStripMenuItem();
             debugToolStripMenuItem = new ToolStripMenuItem();
             pWMActiveToolStripMenuItem = new ToolStripMenuItem();
             pWMDisableToolStripMenuItem = new ToolStripMenuItem();
@@ -423,7 +423,7 @@ namespace RALRIRO
             label48 = new Label();
             label40 = new Label();
             tabPage6 = new TabPage();
-            button1 = new Button();
+            btnGearProfileSaveAs = new Button();
             btnGearProfileSave = new Button();
             propertyGrid1 = new PropertyGrid();
             label78 = new Label();
@@ -591,24 +591,24 @@ namespace RALRIRO
             // 
             // flashToolStripMenuItem
             // 
-            flashToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { falshToolStripMenuItem, miFlash600 });
+            flashToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { miFlash500, miFlash550 });
             flashToolStripMenuItem.Name = "flashToolStripMenuItem";
             flashToolStripMenuItem.Size = new Size(46, 20);
             flashToolStripMenuItem.Text = "Flash";
             // 
-            // falshToolStripMenuItem
+            // miFlash500
             // 
-            falshToolStripMenuItem.Name = "falshToolStripMenuItem";
-            falshToolStripMenuItem.Size = new Size(201, 22);
-            falshToolStripMenuItem.Text = "Flash Controller 500/600";
-            falshToolStripMenuItem.Click += miFlash500;
+            miFlash500.Name = "miFlash500";
+            miFlash500.Size = new Size(201, 22);
+            miFlash500.Text = "Flash Controller 500/600";
+            miFlash500.Click += miFlash500_Click;
             // 
-            // miFlash600
+            // miFlash550
             // 
-            miFlash600.Name = "miFlash600";
-            miFlash600.Size = new Size(201, 22);
-            miFlash600.Text = "Flash Controller 550/650";
-            miFlash600.Click += MiFlash600_Click;
+            miFlash550.Name = "miFlash550";
+            miFlash550.Size = new Size(201, 22);
+            miFlash550.Text = "Flash Controller 550/650";
+            miFlash550.Click += miFlash550_Click;
             // 
             // debugToolStripMenuItem
             // 
@@ -4677,7 +4677,7 @@ namespace RALRIRO
             // tabPage6
             // 
             tabPage6.AccessibleName = "GearProfiles";
-            tabPage6.Controls.Add(button1);
+            tabPage6.Controls.Add(btnGearProfileSaveAs);
             tabPage6.Controls.Add(btnGearProfileSave);
             tabPage6.Controls.Add(propertyGrid1);
             tabPage6.Controls.Add(label78);
@@ -4690,15 +4690,15 @@ namespace RALRIRO
             tabPage6.Text = "Gear Profiles Info";
             tabPage6.UseVisualStyleBackColor = true;
             // 
-            // button1
+            // btnGearProfileSaveAs
             // 
-            button1.Location = new Point(393, 45);
-            button1.Name = "button1";
-            button1.Size = new Size(75, 23);
-            button1.TabIndex = 8;
-            button1.Text = "Save As";
-            button1.UseVisualStyleBackColor = true;
-            button1.Click += btnGearProfileSaveAs_Click;
+            btnGearProfileSaveAs.Location = new Point(393, 45);
+            btnGearProfileSaveAs.Name = "btnGearProfileSaveAs";
+            btnGearProfileSaveAs.Size = new Size(75, 23);
+            btnGearProfileSaveAs.TabIndex = 8;
+            btnGearProfileSaveAs.Text = "Save As";
+            btnGearProfileSaveAs.UseVisualStyleBackColor = true;
+            btnGearProfileSaveAs.Click += btnGearProfileSaveAs_Click;
             // 
             // btnGearProfileSave
             // 
@@ -4821,7 +4821,7 @@ namespace RALRIRO
             btnWizard.TabIndex = 82;
             btnWizard.Text = "First Time Setup Wizard";
             btnWizard.UseVisualStyleBackColor = true;
-            btnWizard.Click += button1_Click;
+            btnWizard.Click += btnWizard_Click;
             // 
             // lblAllowDownloads
             // 
@@ -4863,7 +4863,7 @@ namespace RALRIRO
             lbl_DLBodyCount.TabIndex = 64;
             lbl_DLBodyCount.Text = "DownloadBody Count";
             lbl_DLBodyCount.Visible = false;
-            lbl_DLBodyCount.Click += lbl_All_Activate_Click;
+            lbl_DLBodyCount.Click += lbl_DLBodyCount_Click;
             // 
             // Form1
             // 
@@ -5002,8 +5002,8 @@ namespace RALRIRO
         private ToolStripMenuItem copyMyServerIDToClipboardToolStripMenuItem;
         private ToolStripMenuItem serializeConfToolStripMenuItem;
         private ToolStripMenuItem flashToolStripMenuItem;
-        private ToolStripMenuItem falshToolStripMenuItem;
-        private ToolStripMenuItem miFlash600;
+        private ToolStripMenuItem miFlash500;
+        private ToolStripMenuItem miFlash550;
         private ToolStripMenuItem debugToolStripMenuItem;
         private ToolStripMenuItem pWMActiveToolStripMenuItem;
         private ToolStripMenuItem pWMDisableToolStripMenuItem;
@@ -5368,7 +5368,7 @@ namespace RALRIRO
         private Label label48;
         private Label label40;
         private TabPage tabPage6;
-        private Button button1;
+        private Button btnGearProfileSaveAs;
         private Button btnGearProfileSave;
         private PropertyGrid propertyGrid1;
         private Label label78;

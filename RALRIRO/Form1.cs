@@ -490,7 +490,7 @@ namespace RALRIRO
             bool c = usb.Connected;
             foreach (ToolStripItem item in new ToolStripItem[] { miLoadControllerConfig, miDownloadControllerConfig, miSaveControllerConfig,
                 clearNosegearErrorsToolStripMenuItem, clearMaingearLeftErrorsToolStripMenuItem, clearMainGearRightErrorsToolStripMenuItem,
-                extractControllerGearProfilesToolStripMenuItem, falshToolStripMenuItem, miFlash600, pWMActiveToolStripMenuItem, pWMDisableToolStripMenuItem })
+                extractControllerGearProfilesToolStripMenuItem, miFlash500, miFlash550, pWMActiveToolStripMenuItem, pWMDisableToolStripMenuItem })
                 item.Enabled = c;
             foreach (Control control in new Control[] { btnGearActive, btn_open, btn_close, btnDebugInfo1, btnDebugInfo2, btnDebugInfo3, btnDebugInfo4,
                 btnDebugMotor1, btnDebugMotor2, btnDebugMotor3, btnEnablePWMs, btnDisablePWMs, btnClearConfig })
@@ -1196,8 +1196,8 @@ namespace RALRIRO
         #endregion
 
         #region Flash
-        private void miFlash500(object sender, EventArgs e) { FlashWithDialog(false); }
-        private void MiFlash600_Click(object sender, EventArgs e) { FlashWithDialog(true); }
+        private void miFlash500_Click(object sender, EventArgs e) { FlashWithDialog(false); }
+        private void miFlash550_Click(object sender, EventArgs e) { FlashWithDialog(true); }
 
         void FlashWithDialog(bool dl550)
         {
@@ -1360,10 +1360,10 @@ namespace RALRIRO
         #region Not offered
         private void Form1_Paint(object sender, PaintEventArgs e) { }
         private void Form1_KeyPress(object sender, KeyPressEventArgs e) { }
-        private void button1_Click(object sender, EventArgs e) { }
+        private void btnWizard_Click(object sender, EventArgs e) { }
         private void label83_Click(object sender, EventArgs e) { }
         private void cb_Gear1_Active_CheckedChanged(object sender, EventArgs e) { }
-        private void lbl_All_Activate_Click(object sender, EventArgs e) { }
+        private void lbl_DLBodyCount_Click(object sender, EventArgs e) { }
         #endregion
     }
 }
