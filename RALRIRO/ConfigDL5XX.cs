@@ -103,13 +103,9 @@ namespace RALRIRO
             }
             public int GetFrameRate()
             {
-                int fr = 0;
-
                 // Big-endian pair of bytes. For example, frm12 gives 0xF8*256 + 0x3C = 63548, and
                 // frm35 gives 0xE9*256 + 0x64 = 59748.
-                fr = ( ((int) high) * 256) + low;
-
-                return fr;
+                return (high * 256) + low;
             }
             bool active;
             byte high;
@@ -262,7 +258,7 @@ namespace RALRIRO
             {
                 // This method hides the base one, so the base part is called explicitly here.
                 base.LoadDefaults();
-                mode = 0x00;
+                mode = MODE_RUDDER;
             }
             byte mode;
             public byte Mode
@@ -300,9 +296,9 @@ namespace RALRIRO
             {
                 switch (b)
                 {
-                    case 0:
+                    case GEARDOWN_DOOR_OPEN:
                         return "0-Open";
-                    case 1:
+                    case GEARDOWN_DOOR_CLOSED:
                         return "1-Closed";
                     default:
                         return "Invalid";
@@ -533,9 +529,9 @@ namespace RALRIRO
             {
                 switch (b)
                 {
-                    case 0:
+                    case GEARDOWN_DOOR_OPEN:
                         return "0-Open";
-                    case 1:
+                    case GEARDOWN_DOOR_CLOSED:
                         return "1-Closed";
                     default:
                         return "Invalid";
@@ -783,7 +779,6 @@ namespace RALRIRO
                 return "Gear Settings";
             }
 
-            private int cl;
             private decimal cl_upper;
             private decimal cl_lower;
             private decimal cla ;
@@ -844,8 +839,7 @@ namespace RALRIRO
                     // Converts amps into counts of 0.007 A and truncates. For example, 1.2 A /
                     // 0.007 = 171.43, which gives 171. This reads the clamped value from
                     // CurrentLimitAmps, not the stored cla.
-                    cl = (int)(CurrentLimitAmps / 0.007M);
-                    return cl;
+                    return (int)(CurrentLimitAmps / 0.007M);
                 }
             }
             [Description("This is the time needed for the gear to retract or extend.\n\r You will have to add enoguh time to make sure the gear can still extend or retract under load (when it is slower )\n\rRange is 3000 to 20000 ( 3 seconds to 20 seconds )"), DisplayName("Gear RunTime (in ms)")]
@@ -1115,11 +1109,11 @@ namespace RALRIRO
             }
             public string sFailReasonUp
             {
-                get { return GetFailReasonFromNumber((byte)FailReasonUp); }
+                get { return GetFailReasonFromNumber(FailReasonUp); }
             }
             public string sFailReasonDown
             {
-                get { return GetFailReasonFromNumber((byte)FailReasonDown); }
+                get { return GetFailReasonFromNumber(FailReasonDown); }
             }
             public string FileName
             {
@@ -1497,9 +1491,9 @@ namespace RALRIRO
             
             public void LoadDefaults()
             {
-                Runtime = 0.2m;
-                Open = 80;
-                Closed = 80;
+                Runtime = Servos.ENDPOINT_RUNTIME_DEF;
+                Open = Servos.ENDPOINT_DEF_OPEN;
+                Closed = Servos.ENDPOINT_DEF_CLOSED;
                 NormalConfig = 0;
             }
             public servo(){
@@ -1539,14 +1533,13 @@ namespace RALRIRO
                 }
                 set
                 {
-                    // Clamped to 0.2 to 3.0 seconds, matching ENDPOINT_RUNTIME_MIN and
-                    // ENDPOINT_RUNTIME_MAX.
+                    // Clamped to ENDPOINT_RUNTIME_MIN to ENDPOINT_RUNTIME_MAX, 0.2 to 3.0 seconds.
                     runtime = value;
-                    if (runtime < 0.2m)
-                        runtime = 0.2m;
+                    if (runtime < Servos.ENDPOINT_RUNTIME_MIN)
+                        runtime = Servos.ENDPOINT_RUNTIME_MIN;
 
-                    if (runtime > 3.0m)
-                        runtime = 3.0m;
+                    if (runtime > Servos.ENDPOINT_RUNTIME_MAX)
+                        runtime = Servos.ENDPOINT_RUNTIME_MAX;
                 }
             }
             public byte Direction
@@ -1613,8 +1606,8 @@ namespace RALRIRO
                     // Only the upper bound is enforced, at 110 (ENDPOINT_MAX). There is no lower
                     // clamp.
                     open = value;
-                    if (open > 110)
-                        open = 110;
+                    if (open > Servos.ENDPOINT_MAX)
+                        open = Servos.ENDPOINT_MAX;
                 }
             }
             public int Closed
@@ -1626,8 +1619,8 @@ namespace RALRIRO
                 set
                 {
                     closed = value;
-                    if (closed > 110)
-                        closed = 110;
+                    if (closed > Servos.ENDPOINT_MAX)
+                        closed = Servos.ENDPOINT_MAX;
                 }
             }
             public sequence Seq0
@@ -1930,7 +1923,7 @@ namespace RALRIRO
                 get
                 {
                     // Same high*256+low layout as framerate.GetFrameRate.
-                    return ((((int)servo_frame_h) * 256) + servo_frame_l);
+                    return (servo_frame_h * 256) + servo_frame_l;
                 }
                 set
                 {
@@ -2341,27 +2334,27 @@ namespace RALRIRO
 
         public byte S0N()
         {
-            return (servos.servos[0].NormalConfig);
+            return servos.servos[0].NormalConfig;
         }
         public byte S1N()
         {
-            return (servos.servos[1].NormalConfig);
+            return servos.servos[1].NormalConfig;
         }
         public byte S2N()
         {
-            return (servos.servos[2].NormalConfig);
+            return servos.servos[2].NormalConfig;
         }
         public byte S3N()
         {
-            return (servos.servos[3].NormalConfig);
+            return servos.servos[3].NormalConfig;
         }
         public byte S4N()
         {
-            return (servos.servos[4].NormalConfig);
+            return servos.servos[4].NormalConfig;
         }
         public byte S5N()
         {
-            return (servos.servos[5].NormalConfig);
+            return servos.servos[5].NormalConfig;
         }
 
         public void SaveDefaultConfigFile(string path)

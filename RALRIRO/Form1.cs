@@ -979,7 +979,7 @@ namespace RALRIRO
         {
             string[] text = { "Gear Down", "Retracting", "Gear Up", "Extending" };
             Color[] color = { Color.LimeGreen, Color.Orange, Color.Red, Color.Orange };
-            int state = Math.Min((int)bGearState, 3);
+            int state = Math.Min(bGearState, ControllerLink.GEAR_EXTENDING);
             using (SolidBrush brush = new SolidBrush(usb.Connected ? color[state] : SystemColors.Control))
                 e.Graphics.FillRectangle(brush, panel2.ClientRectangle);
             if (usb.Connected)
