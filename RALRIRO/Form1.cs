@@ -1357,7 +1357,7 @@ namespace RALRIRO
         private void sendFilesToolStripMenuItem_Click(object sender, EventArgs e) { SendFilesToServer(); }
         #endregion
 
-        #region Not offered
+        #region Empty handlers
         private void Form1_Paint(object sender, PaintEventArgs e) { }
         private void Form1_KeyPress(object sender, KeyPressEventArgs e) { }
         private void btnWizard_Click(object sender, EventArgs e) { }

@@ -7,8 +7,8 @@ using Xunit;
 namespace RALRIRO.Tests
 {
     /// <summary>
-    /// Jobs 13 to 16: connect, load from and download to the controller, save in unit, extract
-    /// profiles, through the stand-in device.
+    /// Connect, load from and download to the controller, save in unit, extract profiles, through
+    /// the stand-in device.
     /// </summary>
     public class ControllerTests
     {

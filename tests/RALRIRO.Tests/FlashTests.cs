@@ -7,7 +7,7 @@ using Xunit;
 namespace RALRIRO.Tests
 {
     /// <summary>
-    /// Job 22: flashing a hex file through the controller's bootloader (the stand-in's).
+    /// Flashing a hex file through the controller's bootloader (the stand-in's).
     /// </summary>
     public class FlashTests
     {

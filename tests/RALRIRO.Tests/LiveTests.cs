@@ -6,8 +6,8 @@ using Xunit;
 namespace RALRIRO.Tests
 {
     /// <summary>
-    /// Jobs 17 to 21: live monitor, gear control, servo moves, errors and the Debug tab, through
-    /// the stand-in device.
+    /// Live monitor, gear control, servo moves, errors and the Debug tab, through the stand-in
+    /// device.
     /// </summary>
     public class LiveTests
     {

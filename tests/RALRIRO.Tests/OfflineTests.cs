@@ -6,7 +6,7 @@ using Xunit;
 namespace RALRIRO.Tests
 {
     /// <summary>
-    /// Jobs 1 to 12: files and every setting on the form, without a controller.
+    /// Files and every setting on the form, without a controller.
     /// </summary>
     public class OfflineTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 namespace RALRIRO.Tests
 {
     /// <summary>
-    /// Jobs 23 to 25: the server ID and swapping files with the stand-in file server.
+    /// The server ID and swapping files with the stand-in file server.
     /// </summary>
     public class ServerTests : IDisposable
     {
