@@ -90,11 +90,11 @@ namespace RALRIRO
         public class framerate
         {
             public framerate(){}
-            public void framerate_init(bool a, byte b, byte c)
+            public void framerate_init(bool is_active, byte high_byte, byte low_byte)
             {
-                active = a;
-                high = b;
-                low = c;
+                active = is_active;
+                high = high_byte;
+                low = low_byte;
             }
             public bool Active
             {
