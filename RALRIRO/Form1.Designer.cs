@@ -1003,7 +1003,7 @@ namespace RALRIRO
             // nmGear3DelayD
             // 
             nmGear3DelayD.Location = new Point(221, 170);
-            nmGear3DelayD.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
+            nmGear3DelayD.Maximum = new decimal(new int[] { 4000, 0, 0, 0 });
             nmGear3DelayD.Name = "nmGear3DelayD";
             nmGear3DelayD.RightToLeft = RightToLeft.Yes;
             nmGear3DelayD.Size = new Size(46, 20);
@@ -1014,7 +1014,7 @@ namespace RALRIRO
             // nmGear2DelayD
             // 
             nmGear2DelayD.Location = new Point(221, 144);
-            nmGear2DelayD.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
+            nmGear2DelayD.Maximum = new decimal(new int[] { 4000, 0, 0, 0 });
             nmGear2DelayD.Name = "nmGear2DelayD";
             nmGear2DelayD.RightToLeft = RightToLeft.Yes;
             nmGear2DelayD.Size = new Size(46, 20);
@@ -1025,7 +1025,7 @@ namespace RALRIRO
             // nmGear1DelayD
             // 
             nmGear1DelayD.Location = new Point(221, 117);
-            nmGear1DelayD.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
+            nmGear1DelayD.Maximum = new decimal(new int[] { 4000, 0, 0, 0 });
             nmGear1DelayD.Name = "nmGear1DelayD";
             nmGear1DelayD.RightToLeft = RightToLeft.Yes;
             nmGear1DelayD.Size = new Size(46, 20);
@@ -1044,7 +1044,7 @@ namespace RALRIRO
             // nmGear3Delay
             // 
             nmGear3Delay.Location = new Point(141, 170);
-            nmGear3Delay.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
+            nmGear3Delay.Maximum = new decimal(new int[] { 4000, 0, 0, 0 });
             nmGear3Delay.Name = "nmGear3Delay";
             nmGear3Delay.RightToLeft = RightToLeft.Yes;
             nmGear3Delay.Size = new Size(46, 20);
@@ -1055,7 +1055,7 @@ namespace RALRIRO
             // nmGear2Delay
             // 
             nmGear2Delay.Location = new Point(141, 144);
-            nmGear2Delay.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
+            nmGear2Delay.Maximum = new decimal(new int[] { 4000, 0, 0, 0 });
             nmGear2Delay.Name = "nmGear2Delay";
             nmGear2Delay.RightToLeft = RightToLeft.Yes;
             nmGear2Delay.Size = new Size(46, 20);
@@ -1066,7 +1066,7 @@ namespace RALRIRO
             // nmGear1Delay
             // 
             nmGear1Delay.Location = new Point(141, 118);
-            nmGear1Delay.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
+            nmGear1Delay.Maximum = new decimal(new int[] { 4000, 0, 0, 0 });
             nmGear1Delay.Name = "nmGear1Delay";
             nmGear1Delay.RightToLeft = RightToLeft.Yes;
             nmGear1Delay.Size = new Size(46, 20);
@@ -3312,7 +3312,7 @@ namespace RALRIRO
             // 
             lbl_AllServoClosed.AutoSize = true;
             lbl_AllServoClosed.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            lbl_AllServoClosed.Location = new Point(150, 44);
+            lbl_AllServoClosed.Location = new Point(150, 24);
             lbl_AllServoClosed.Name = "lbl_AllServoClosed";
             lbl_AllServoClosed.Size = new Size(18, 13);
             lbl_AllServoClosed.TabIndex = 57;
@@ -3323,7 +3323,7 @@ namespace RALRIRO
             // 
             lbl_AllServoOpen.AutoSize = true;
             lbl_AllServoOpen.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            lbl_AllServoOpen.Location = new Point(150, 24);
+            lbl_AllServoOpen.Location = new Point(150, 44);
             lbl_AllServoOpen.Name = "lbl_AllServoOpen";
             lbl_AllServoOpen.Size = new Size(18, 13);
             lbl_AllServoOpen.TabIndex = 56;

@@ -68,6 +68,19 @@ namespace RALRIRO.Tests
         }
 
         /// <summary>
+        /// Clicks the "All" label that stands on the named field's row.
+        /// </summary>
+        public void ClickAllBeside(string field)
+        {
+            Control f = Get<Control>(field);
+            foreach (Control c in f.Parent.Controls)
+            {
+                if (c.Text == "All" && c.Top + c.Height / 2 > f.Top && c.Top + c.Height / 2 < f.Bottom)
+                    Run(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty }));
+            }
+        }
+
+        /// <summary>
         /// Runs an action, answering each message box it shows with the button named by Answer.
         /// </summary>
         public void Run(Action action)

@@ -115,9 +115,10 @@ namespace RALRIRO.Tests
                 h.Get<NumericUpDown>("tb12").Value = 60;
                 h.Get<NumericUpDown>("tb13").Value = 70;
                 h.Get<NumericUpDown>("tb11").Value = 2.5m;
-                h.Click("lbl_AllServoClosed_Click");
-                h.Click("lbl_AllServoOpen_Click");
-                h.Click("lbl_AllCycleTime_Click");
+                h.ClickAllBeside("tb12");
+                Assert.Equal(80, h.Conf.servos.servos[1].Open);
+                h.ClickAllBeside("tb13");
+                h.ClickAllBeside("tb11");
                 foreach (ConfigDL5XX.servo s in h.Conf.servos.servos)
                 {
                     Assert.Equal(60, s.Closed);
@@ -158,6 +159,10 @@ namespace RALRIRO.Tests
                 h.Get<NumericUpDown>("nmGear3DelayD").Value = 900;
                 Assert.Equal(700, h.Conf.motors.motors[1].MotorDelayStartUp);
                 Assert.Equal(900, h.Conf.motors.motors[2].MotorDelayStartDown);
+                NumericUpDown delay = h.Get<NumericUpDown>("nmGear1Delay");
+                delay.Controls.OfType<TextBox>().First().Text = "4500";
+                h.Click("numberField_Leave");
+                Assert.Equal(h.Conf.motors.motors[0].MotorDelayStartUp, delay.Value);
                 h.Get<RadioButton>("rbL1").Checked = true;
                 Assert.True(h.Conf.geardoorsettings.bGearLink);
                 h.Get<RadioButton>("rbfr1").Checked = true;
